@@ -95,7 +95,7 @@ namespace FinancialPlan.Advertisement
 			Image i;
 			foreach (XmlNode n in config.SelectNodes("config/banners/*"))
 			{
-				i = Image.FromFile(pwd + @"\data\banners\" + ad_array.Count() + ".gif");
+				i = Image.FromStream(new MemoryStream(File.ReadAllBytes(pwd + @"\data\banners\" + ad_array.Count() + ".gif")));
 				ad_array.Add(new AD(n.ChildNodes[1].ChildNodes[0].Value, i, n.ChildNodes[2].ChildNodes[0].Value, ad_array.Count()));
 			}
 			return ad_array;

@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using FinancialPlan.Advertisement;
+using FinancialPlan.Security;
+using Xunit;
+
+namespace FinancialPlan.Tests
+{
+	[Collection("app")]
+	public class AdTests
+	{
+		private static readonly string url = AdServer.Website + "?p=AdExport";
+
+		private static string Data(string name)
+		{
+			return Path.Combine(Application.StartupPath, "data", name);
+		}
+
+		[Fact]
+		public void StartShowsTheFirstBannerOfTheAdServer()
+		{
+			File.Delete(Data("banners/0.gif"));
+			using (frmParent parent = App.Start())
+			{
+				PictureBox banner = parent.Controls.OfType<PictureBox>().Single();
+				Assert.NotNull(banner.Image);
+				Assert.Equal(new Size(468, 60), banner.Image.Size);
+			}
+			Assert.True(File.Exists(Data("config.xml.local")));
+		}
+
+		[Fact]
+		public void Md5IsEmptyForAMissingFile()
+		{
+			string file = Data("md5.txt");
+			File.WriteAllText(file, "abc");
+			Assert.Equal("900150983cd24fb0d6963f7d28e17f72", MD5.md5_file(file));
+			File.Delete(file);
+			Assert.Equal("", MD5.md5_file(file));
+		}
+
+		[Fact]
+		public void BannerIsDownloadedAgainOnlyWhenItsMd5Differs()
+		{
+			new ADRetreiver(url);
+			string kept = Data("banners/0.gif"), spoiled = Data("banners/1.gif");
+			string good = MD5.md5_file(spoiled);
+			DateTime old = new DateTime(2000, 1, 1);
+			File.SetLastWriteTimeUtc(kept, old);
+			File.WriteAllText(spoiled, "not the banner");
+
+			new ADRetreiver(url);
+
+			Assert.Equal(old, File.GetLastWriteTimeUtc(kept));
+			Assert.Equal(good, MD5.md5_file(spoiled));
+		}
+
+		[Fact]
+		public void SavedCopyIsUsedWhenTheServerIsDown()
+		{
+			new ADRetreiver(url);
+			TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+			closed.Start();
+			int port = ((IPEndPoint)closed.LocalEndpoint).Port;
+			closed.Stop();
+
+			ADRetreiver down = new ADRetreiver("http://localhost:" + port + "/?p=AdExport");
+
+			Assert.Equal(2, down.getAdArray().Count());
+			Assert.Equal(5000, down.getInterval());
+		}
+
+		[Fact]
+		public void RotationWrapsRound()
+		{
+			ADArray ads = new ADRetreiver(url).getAdArray();
+			PictureBox banner = new PictureBox();
+			ADRotator rotator = new ADRotator(banner, ads);
+			rotator.Interval = 10;
+			List<Image> shown = new List<Image>();
+			rotator.startRotation();
+			DateTime end = DateTime.Now.AddSeconds(5);
+			while (shown.Count < 3 && DateTime.Now < end)
+			{
+				if (shown.LastOrDefault() != banner.Image)
+					shown.Add(banner.Image);
+				Application.DoEvents();
+			}
+			Assert.Equal(new[] { ads[0].Image, ads[1].Image, ads[0].Image }, shown);
+		}
+	}
+}
