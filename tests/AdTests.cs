@@ -36,7 +36,7 @@ namespace FinancialPlan.Tests
 		}
 
 		[Fact]
-		public void Md5IsEmptyForAMissingFile()
+		public void Md5OfAFileAndOfNoFile()
 		{
 			string file = Data("md5.txt");
 			File.WriteAllText(file, "abc");
@@ -64,7 +64,7 @@ namespace FinancialPlan.Tests
 		[Fact]
 		public void SavedCopyIsUsedWhenTheServerIsDown()
 		{
-			new ADRetreiver(url);
+			ADRetreiver live = new ADRetreiver(url);
 			TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
 			closed.Start();
 			int port = ((IPEndPoint)closed.LocalEndpoint).Port;
@@ -72,8 +72,9 @@ namespace FinancialPlan.Tests
 
 			ADRetreiver down = new ADRetreiver("http://localhost:" + port + "/?p=AdExport");
 
-			Assert.Equal(2, down.getAdArray().Count());
-			Assert.Equal(5000, down.getInterval());
+			Assert.Equal(live.getAdArray().Count(), down.getAdArray().Count());
+			Assert.Equal(live.getInterval(), down.getInterval());
+			Assert.NotEqual(0, down.getInterval());
 		}
 
 		[Fact]

@@ -10,14 +10,16 @@ namespace FinancialPlan.Advertisement
 		public readonly string Link;
 		public readonly Image Image;
 		public readonly string Text;
-		public readonly int Index;
 
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		/// <param name="index">The banner's place in the list, which names its file</param>
 		public AD(string link, Image image, string text, int index)
 		{
 			Link = link;
 			Image = image;
 			Text = text;
-			Index = index;
 		}
 	}
 }

@@ -33,7 +33,6 @@ namespace FinancialPlan.Advertisement
 		/// </summary>
 		public int Interval
 		{
-			get { return timer.Interval; }
 			set { timer.Interval = value; }
 		}
 
