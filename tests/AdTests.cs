@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using FinancialPlan.Advertisement;
 using FinancialPlan.Security;
@@ -33,6 +35,34 @@ namespace FinancialPlan.Tests
 				Assert.Equal(new Size(468, 60), banner.Image.Size);
 			}
 			Assert.True(File.Exists(Data("config.xml.local")));
+		}
+
+		[Fact]
+		public void ClickOnTheBannerHandsTheShownLinkToTheOpener()
+		{
+			string bin = Data("opener"), opened = Path.Combine(bin, "opened.txt");
+			Directory.CreateDirectory(bin);
+			File.Delete(opened);
+			File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > '" + opened + "'\n");
+			Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+			string path = Environment.GetEnvironmentVariable("PATH");
+			Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+			try
+			{
+				using (frmParent parent = App.Start())
+				{
+					PictureBox banner = parent.Controls.OfType<PictureBox>().Single();
+					typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+						.Invoke(banner, new object[] { EventArgs.Empty });
+					for (int i = 0; i < 50 && !File.Exists(opened); i++)
+						System.Threading.Thread.Sleep(100);
+				}
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("PATH", path);
+			}
+			Assert.Equal(new ADRetreiver(url).getAdArray()[0].Link, File.ReadAllText(opened).Trim());
 		}
 
 		[Fact]

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
 
@@ -25,7 +26,18 @@ namespace FinancialPlan.Advertisement
 			this.banner = banner;
 			this.ads = ads;
 			timer.Tick += delegate { show((current + 1) % ads.Count()); };
-			banner.Click += delegate { Process.Start(ads[current].Link); };
+			banner.Click += delegate
+			{
+				try
+				{
+					Process.Start(ads[current].Link);
+				}
+				catch (Win32Exception)
+				{
+					// Mono hands no URL on: the desktop's own opener does
+					Process.Start("xdg-open", "\"" + ads[current].Link + "\"");
+				}
+			};
 		}
 
 		/// <summary>
