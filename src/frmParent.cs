@@ -203,96 +203,112 @@ namespace FinancialPlan
         {
             FinancialPlan.Definitions.frmIntroduction frm = new FinancialPlan.Definitions.frmIntroduction();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void returnOfCapitalEmployedToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmReturnOnCapitalEmployed frm = new FinancialPlan.Definitions.frmReturnOnCapitalEmployed();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void returnOnTotalAssetsToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmReturnOnTotalAsset frm = new FinancialPlan.Definitions.frmReturnOnTotalAsset();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void netProfirMarginToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmNetProfitMargin frm = new FinancialPlan.Definitions.frmNetProfitMargin();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void grossProfitMarginToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmGrossProfitMargin frm = new FinancialPlan.Definitions.frmGrossProfitMargin();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void interestCoverageRatioToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmInterestCoverageRatio frm = new FinancialPlan.Definitions.frmInterestCoverageRatio();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void fixedChargeCoverageToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmFixedChargeCoverage frm = new FinancialPlan.Definitions.frmFixedChargeCoverage();
             frm.ShowDialog();  
+            frm.Dispose();
         }
 
         private void gearingRatioToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmGearingRatio frm = new FinancialPlan.Definitions.frmGearingRatio();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void capitalExpendituryRatioToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmCapitalExpenditureRatio frm = new FinancialPlan.Definitions.frmCapitalExpenditureRatio();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void cashFromOperationsOnDebtToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmCashFromOperationsToDebt frm = new FinancialPlan.Definitions.frmCashFromOperationsToDebt();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void currentRatioToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmCurrentRatio frm = new FinancialPlan.Definitions.frmCurrentRatio();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void quickRatioToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmQuickRatio frm = new FinancialPlan.Definitions.frmQuickRatio();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void cashRatioToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmCashRatio frm = new FinancialPlan.Definitions.frmCashRatio();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void averageSettlementPeriodToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmAverageSettlementPeriod frm = new FinancialPlan.Definitions.frmAverageSettlementPeriod();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void averageStockTurnoverPeriodToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmAverageStockTurnoverPeriod frm = new FinancialPlan.Definitions.frmAverageStockTurnoverPeriod();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void averageSettlementPeriodCreditorsToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             FinancialPlan.Definitions.frmAverageSettlementPeriodCreditors frm = new FinancialPlan.Definitions.frmAverageSettlementPeriodCreditors();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>

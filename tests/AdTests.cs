@@ -92,19 +92,29 @@ namespace FinancialPlan.Tests
 		}
 
 		[Fact]
-		public void SavedCopyIsUsedWhenTheServerIsDown()
+		public void SavedCopyIsUsedWhenTheServerIsDownOrItsAnswerIsCutShort()
 		{
 			ADRetreiver live = new ADRetreiver(url);
 			TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
 			closed.Start();
 			int port = ((IPEndPoint)closed.LocalEndpoint).Port;
 			closed.Stop();
+			string down = "http://localhost:" + port + "/?p=AdExport", cut = Data("cut.xml");
+			File.WriteAllText(cut, "<config><interval>5</interval><banners><banner>");
 
-			ADRetreiver down = new ADRetreiver("http://localhost:" + port + "/?p=AdExport");
+			foreach (string failing in new[] { new Uri(cut).AbsoluteUri, down })
+			{
+				ADRetreiver saved = new ADRetreiver(failing);
+				Assert.Equal(live.getAdArray().Count(), saved.getAdArray().Count());
+				Assert.Equal(live.getInterval(), saved.getInterval());
+				Assert.NotEqual(0, saved.getInterval());
+			}
 
-			Assert.Equal(live.getAdArray().Count(), down.getAdArray().Count());
-			Assert.Equal(live.getInterval(), down.getInterval());
-			Assert.NotEqual(0, down.getInterval());
+			// The first run with the server down has no saved copy: no ads, which the main window reports
+			File.Delete(Data("config.xml.local"));
+			ADRetreiver first = new ADRetreiver(down);
+			Assert.Equal(0, first.getAdArray().Count());
+			Assert.Equal(0, first.getInterval());
 		}
 
 		[Fact]

@@ -54,7 +54,7 @@ namespace FinancialPlan.Advertisement
 
 		/// <summary>
 		/// This method tries to retreive the config xml from the internet, but if it
-		/// cannot do that it uses the local store.
+		/// cannot do that it uses the local store, when one is saved.
 		/// </summary>
 		private void retreive()
 		{
@@ -65,8 +65,8 @@ namespace FinancialPlan.Advertisement
 			{
 				WebClient w = new WebClient();
 				w.DownloadFile(config_xml_url, config_xml_file);
-				System.IO.File.Copy(config_xml_file, config_xml_file + ".local", true);
 				config.Load(config_xml_file);
+				System.IO.File.Copy(config_xml_file, config_xml_file + ".local", true);
 	
 				// Load the banners
 				int i = 0;
@@ -81,7 +81,8 @@ namespace FinancialPlan.Advertisement
 			}
 			catch
 			{
-				config.Load(config_xml_file + ".local");
+				if (File.Exists(config_xml_file + ".local"))
+					config.Load(config_xml_file + ".local");
 			}
 		}
 
