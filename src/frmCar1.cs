@@ -11,15 +11,15 @@ namespace FinancialPlan
 
 		private Button button1;
 
-		private TextBox c;
+		private TextBox registration_fee;
 
 		private Label label6;
 
-		private TextBox b;
+		private TextBox lumpsum_taxes;
 
 		private Label label4;
 
-		private TextBox a;
+		private TextBox car_cost;
 
 		private Label label2;
 
@@ -27,7 +27,7 @@ namespace FinancialPlan
 
 		private Label label3;
 
-		private TextBox d;
+		private TextBox other_costs;
 
 		private Label label5;
 
@@ -167,10 +167,10 @@ namespace FinancialPlan
 			// fieldIndex to pick the box that failed.
 			TextBox[] inputs = new TextBox[16]
 			{
-				this.a,
-				this.b,
-				this.c,
-				this.d,
+				this.car_cost,
+				this.lumpsum_taxes,
+				this.registration_fee,
+				this.other_costs,
 				this.hp,
 				this.petrol,
 				this.toll,
@@ -191,13 +191,13 @@ namespace FinancialPlan
 			{
 				// An empty box throws FormatException like any other bad text. Results written
 				// before the failing parse stay on screen.
-				double carCost = double.Parse(this.a.Text);
+				double carCost = double.Parse(this.car_cost.Text);
 				fieldIndex++;
-				double lumpsumTaxes = double.Parse(this.b.Text);
+				double lumpsumTaxes = double.Parse(this.lumpsum_taxes.Text);
 				fieldIndex++;
-				double registrationFee = double.Parse(this.c.Text);
+				double registrationFee = double.Parse(this.registration_fee.Text);
 				fieldIndex++;
-				double otherCosts = double.Parse(this.d.Text);
+				double otherCosts = double.Parse(this.other_costs.Text);
 				fieldIndex++;
 				double capitalCost = carCost + lumpsumTaxes + registrationFee + otherCosts;
 				this.Cap_C.Text = capitalCost.ToString("N");
@@ -280,15 +280,15 @@ namespace FinancialPlan
 		{
 			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(FinancialPlan.frmCar1));
 			this.button1 = new System.Windows.Forms.Button();
-			this.c = new System.Windows.Forms.TextBox();
+			this.registration_fee = new System.Windows.Forms.TextBox();
 			this.label6 = new System.Windows.Forms.Label();
-			this.b = new System.Windows.Forms.TextBox();
+			this.lumpsum_taxes = new System.Windows.Forms.TextBox();
 			this.label4 = new System.Windows.Forms.Label();
-			this.a = new System.Windows.Forms.TextBox();
+			this.car_cost = new System.Windows.Forms.TextBox();
 			this.label2 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
-			this.d = new System.Windows.Forms.TextBox();
+			this.other_costs = new System.Windows.Forms.TextBox();
 			this.label5 = new System.Windows.Forms.Label();
 			this.label14 = new System.Windows.Forms.Label();
 			this.Cap_C = new System.Windows.Forms.TextBox();
@@ -359,35 +359,35 @@ namespace FinancialPlan
 			this.button1.Text = "Check the opportunity cost here!";
 			this.button1.UseVisualStyleBackColor = true;
 			this.button1.Click += new System.EventHandler(button1_Click);
-			this.c.BackColor = System.Drawing.SystemColors.Window;
-			this.c.Location = new System.Drawing.Point(193, 216);
-			this.c.Name = "c";
-			this.c.Size = new System.Drawing.Size(116, 20);
-			this.c.TabIndex = 2;
-			this.c.Text = "0.00";
+			this.registration_fee.BackColor = System.Drawing.SystemColors.Window;
+			this.registration_fee.Location = new System.Drawing.Point(193, 216);
+			this.registration_fee.Name = "registration_fee";
+			this.registration_fee.Size = new System.Drawing.Size(116, 20);
+			this.registration_fee.TabIndex = 2;
+			this.registration_fee.Text = "0.00";
 			this.label6.AutoSize = true;
 			this.label6.Location = new System.Drawing.Point(15, 219);
 			this.label6.Name = "label6";
 			this.label6.Size = new System.Drawing.Size(120, 13);
 			this.label6.TabIndex = 60;
 			this.label6.Text = "Vehicle Registration fee";
-			this.b.BackColor = System.Drawing.SystemColors.Window;
-			this.b.Location = new System.Drawing.Point(193, 191);
-			this.b.Name = "b";
-			this.b.Size = new System.Drawing.Size(116, 20);
-			this.b.TabIndex = 1;
-			this.b.Text = "0.00";
+			this.lumpsum_taxes.BackColor = System.Drawing.SystemColors.Window;
+			this.lumpsum_taxes.Location = new System.Drawing.Point(193, 191);
+			this.lumpsum_taxes.Name = "lumpsum_taxes";
+			this.lumpsum_taxes.Size = new System.Drawing.Size(116, 20);
+			this.lumpsum_taxes.TabIndex = 1;
+			this.lumpsum_taxes.Text = "0.00";
 			this.label4.Location = new System.Drawing.Point(15, 186);
 			this.label4.Name = "label4";
 			this.label4.Size = new System.Drawing.Size(168, 27);
 			this.label4.TabIndex = 58;
 			this.label4.Text = "Government Lumpsum Taxes e.g. Certificate of Entitlement";
-			this.a.BackColor = System.Drawing.SystemColors.Window;
-			this.a.Location = new System.Drawing.Point(193, 165);
-			this.a.Name = "a";
-			this.a.Size = new System.Drawing.Size(116, 20);
-			this.a.TabIndex = 0;
-			this.a.Text = "0.00";
+			this.car_cost.BackColor = System.Drawing.SystemColors.Window;
+			this.car_cost.Location = new System.Drawing.Point(193, 165);
+			this.car_cost.Name = "car_cost";
+			this.car_cost.Size = new System.Drawing.Size(116, 20);
+			this.car_cost.TabIndex = 0;
+			this.car_cost.Text = "0.00";
 			this.label2.AutoSize = true;
 			this.label2.Location = new System.Drawing.Point(15, 168);
 			this.label2.Name = "label2";
@@ -405,12 +405,12 @@ namespace FinancialPlan
 			this.label3.Size = new System.Drawing.Size(670, 29);
 			this.label3.TabIndex = 63;
 			this.label3.Text = "First, you have to calculate the Capital Cost of your \"dream\"  car (be realistic although it is your \"dream\" car. Be wise to based it on your financial capabilities not your ego).";
-			this.d.BackColor = System.Drawing.SystemColors.Window;
-			this.d.Location = new System.Drawing.Point(193, 242);
-			this.d.Name = "d";
-			this.d.Size = new System.Drawing.Size(116, 20);
-			this.d.TabIndex = 3;
-			this.d.Text = "0.00";
+			this.other_costs.BackColor = System.Drawing.SystemColors.Window;
+			this.other_costs.Location = new System.Drawing.Point(193, 242);
+			this.other_costs.Name = "other_costs";
+			this.other_costs.Size = new System.Drawing.Size(116, 20);
+			this.other_costs.TabIndex = 3;
+			this.other_costs.Text = "0.00";
 			this.label5.Location = new System.Drawing.Point(16, 237);
 			this.label5.Name = "label5";
 			this.label5.Size = new System.Drawing.Size(167, 41);
@@ -861,15 +861,15 @@ namespace FinancialPlan
 			base.Controls.Add(this.Cap_C);
 			base.Controls.Add(this.label7);
 			base.Controls.Add(this.label14);
-			base.Controls.Add(this.d);
+			base.Controls.Add(this.other_costs);
 			base.Controls.Add(this.label5);
 			base.Controls.Add(this.label3);
 			base.Controls.Add(this.button1);
-			base.Controls.Add(this.c);
+			base.Controls.Add(this.registration_fee);
 			base.Controls.Add(this.label6);
-			base.Controls.Add(this.b);
+			base.Controls.Add(this.lumpsum_taxes);
 			base.Controls.Add(this.label4);
-			base.Controls.Add(this.a);
+			base.Controls.Add(this.car_cost);
 			base.Controls.Add(this.label2);
 			base.Controls.Add(this.label1);
 			base.Name = "frmCar1";

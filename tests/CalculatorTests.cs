@@ -44,7 +44,7 @@ namespace FinancialPlan.Tests
 		{
 			using (frmParent parent = App.Start())
 			{
-				Form car = Run(parent, "Buying a Car|" + Car, "a=100 petrol=x toll=5");
+				Form car = Run(parent, "Buying a Car|" + Car, "car_cost=100 petrol=x toll=5");
 				AssertResults(car, "petrol= toll=5 Cap_C=100.00 Car_Total=0.00");
 			}
 		}
@@ -56,7 +56,7 @@ namespace FinancialPlan.Tests
 			{
 				App.Click(parent, "Buying a Car", Car);
 				Form car = App.Shown(parent, Car);
-				TextBox a = App.Box(car, "a"), b = App.Box(car, "b");
+				TextBox a = App.Box(car, "car_cost"), b = App.Box(car, "lumpsum_taxes");
 				a.Text = "1234";
 				b.Text = "abc";
 				a.Focus();
