@@ -165,7 +165,7 @@ namespace FinancialPlan
 		{
 			// The order here must match the parse order below, because the caught exception uses
 			// fieldIndex to pick the box that failed.
-			TextBox[] inputs = new TextBox[16]
+			TextBox[] inputs = new TextBox[]
 			{
 				this.car_cost,
 				this.lumpsum_taxes,
@@ -230,16 +230,14 @@ namespace FinancialPlan
 				double hourlyPay = double.Parse(this.hr_pay.Text);
 				fieldIndex++;
 				double transportAllowance = double.Parse(this.tpt_allow.Text);
-				double owningCost = carMonthly;
-				this.r_car.Text = owningCost.ToString("N");
+				this.r_car.Text = carMonthly.ToString("N");
 				// Travel times are entered per day in hours. Example: public transport 2.0, car
 				// 0.5, pay 20 gives 1.5 × 20 × 26 = 780. If the car is slower, this is negative
 				// and raises the actual cost.
 				double timeValue = timeSaved * hourlyPay * 26.0;
 				this.r_time.Text = timeValue.ToString("N");
-				double allowances = transportAllowance;
-				this.r_allowance.Text = allowances.ToString("N");
-				double actualCost = owningCost - timeValue - allowances;
+				this.r_allowance.Text = transportAllowance.ToString("N");
+				double actualCost = carMonthly - timeValue - transportAllowance;
 				this.r_costcar.Text = actualCost.ToString("N");
 				// A positive value means the car costs less than public transport. Example: fares
 				// 300, actual cost 250 gives a gain of 50 a month and 600 a year.
