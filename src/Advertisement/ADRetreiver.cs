@@ -93,11 +93,11 @@ namespace FinancialPlan.Advertisement
 		public ADArray getAdArray()
 		{
 			ADArray ad_array = new ADArray();
-			Image i;
+			Image image;
 			foreach (XmlNode n in config.SelectNodes("config/banners/*"))
 			{
-				i = Image.FromStream(new MemoryStream(File.ReadAllBytes(pwd + @"\data\banners\" + ad_array.Count() + ".gif")));
-				ad_array.Add(new AD(n.ChildNodes[1].ChildNodes[0].Value, i, n.ChildNodes[2].ChildNodes[0].Value, ad_array.Count()));
+				image = Image.FromStream(new MemoryStream(File.ReadAllBytes(pwd + @"\data\banners\" + ad_array.Count() + ".gif")));
+				ad_array.Add(new AD(n.ChildNodes[1].ChildNodes[0].Value, image, n.ChildNodes[2].ChildNodes[0].Value, ad_array.Count()));
 			}
 			return ad_array;
 		}
